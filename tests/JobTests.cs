@@ -49,6 +49,7 @@ namespace DoAnCDKTPM1.Tests
             {
                 var hoaDon = db.HoaDon.Single();
                 var line = hoaDon.CTPhieuThue.Single();
+                Assert.Equal(1, hoaDon.Mahd);
                 Assert.Equal("Binh", hoaDon.KhachHang.Hoten);
                 Assert.Equal(300000m, hoaDon.Tongtien);
                 Assert.Equal(150000m, line.LoaiSan.Giathue);
